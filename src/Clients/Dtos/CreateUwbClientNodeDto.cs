@@ -1,0 +1,8 @@
+using System;
+
+namespace Zalvotia.Ics.Uwb.Clients.Dtos;
+
+public class CreateUwbClientNodeDto
+{
+    public Guid ClientId { get; set; }
+}
