@@ -34,4 +34,22 @@ public class UwbTests
 
         Assert.EndsWith($"\"items\":{items}}}", await client.GetStringAsync("/menus/" + name));
     }
+
+    [Fact]
+    public async Task CreateVehicleModalShowsTheClientAndCreatesItsNode()
+    {
+        var truck = new UwbClient { Name = "Truck 7" };
+        var (client, db) = Start(null, truck);
+        var url = "/Uwb/Clients/UwbClientNode/CreateModal?clientId=" + truck.Id;
+
+        var page = await client.GetStringAsync(url);
+        Assert.Contains("Truck 7", page);
+
+        var hidden = Regex.Matches(page, "<input (?=[^>]*hidden)[^>]*name=\"(.+?)\"[^>]*value=\"(.+?)\"");
+        var response = await client.PostAsync(url, new FormUrlEncodedContent(
+            hidden.ToDictionary(field => field.Groups[1].Value, field => field.Groups[2].Value)));
+
+        Assert.Equal(204, (int)response.StatusCode);
+        Assert.Equal(truck.Id, db.UwbClientNodes.Single().ClientId);
+    }
 }
