@@ -52,4 +52,18 @@ public class UwbTests
         Assert.Equal(204, (int)response.StatusCode);
         Assert.Equal(truck.Id, db.UwbClientNodes.Single().ClientId);
     }
+
+    [Fact]
+    public async Task SelectorApiPagesClientsAndLoadsOne()
+    {
+        UwbClient[] clients = [new() { Name = "A" }, new() { Name = "B" }, new() { Name = "C" }];
+        var (client, _) = Start(null, clients);
+        const string url = "/api/ics/uwb/clients/client";
+
+        var first = await client.GetStringAsync(url + "?maxResultCount=2");
+        var pages = first + await client.GetStringAsync(url + "?skipCount=2");
+        Assert.Matches("^{\"items\":\\[{[^}]+},{[^}]+}]}$", first);
+        Assert.All(clients, c => Assert.Single(Regex.Matches(pages, $"{c.Id}")));
+        Assert.Equal($"{{\"id\":\"{clients[1].Id}\",\"name\":\"B\"}}", await client.GetStringAsync($"{url}/{clients[1].Id}"));
+    }
 }
